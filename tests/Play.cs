@@ -67,8 +67,13 @@ namespace Tests
 
         public void Frames(int count)
         {
-            Run("wait " + (count / 30.0).ToString("R", CultureInfo.InvariantCulture));
+            Run($"wait {Seconds(count)}");
             frame += count;
+        }
+
+        private static string Seconds(int frames)
+        {
+            return (frames / 30.0).ToString("R", CultureInfo.InvariantCulture);
         }
 
         public void Until(int target)
@@ -90,7 +95,7 @@ namespace Tests
 
         public void Hold(int x, int y, int frames)
         {
-            Run($"hold {x} {y} " + (frames / 30.0).ToString("R", CultureInfo.InvariantCulture));
+            Run($"hold {x} {y} {Seconds(frames)}");
             frame += frames;
         }
 
