@@ -125,15 +125,15 @@ namespace Example
             }
             else if (command == "wait" && words.Length == 2 && Number(words[1], out seconds) && seconds >= 0f)
             {
-                Frames(seconds, TouchPhase.Ended, 0f, 0f);
+                Frames(seconds, null);
             }
             else if (command == "tap" && words.Length == 3 && Number(words[1], out x) && Number(words[2], out y))
             {
-                Frames(FrameTime, TouchPhase.Began, x, y);
+                Frames(FrameTime, new Vector2(x, y));
             }
             else if (command == "hold" && words.Length == 4 && Number(words[1], out x) && Number(words[2], out y) && Number(words[3], out seconds) && seconds > 0f)
             {
-                Frames(seconds, TouchPhase.Began, x, y);
+                Frames(seconds, new Vector2(x, y));
             }
             else if (command == "screen" && words.Length == 1)
             {
@@ -155,16 +155,16 @@ namespace Example
             return float.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out number) && float.IsFinite(number);
         }
 
-        // Runs the frames of so many seconds. A finger that begins on the first stays put for the
-        // rest and lifts after the last; Ended means no finger at all.
-        private static void Frames(float seconds, TouchPhase phase, float x, float y)
+        // Runs the frames of so many seconds. A finger, where there is one, begins on the first,
+        // stays put for the rest and lifts after the last.
+        private static void Frames(float seconds, Vector2? finger)
         {
             int count = (int)Math.Round(seconds / FrameTime);
             for (int frame = 0; frame < count; frame++)
             {
-                Input.touches = phase == TouchPhase.Ended ? new Touch[0] : new[] { new Touch { phase = phase, position = new Vector2(x, y) } };
+                TouchPhase phase = frame == 0 ? TouchPhase.Began : TouchPhase.Stationary;
+                Input.touches = finger == null ? new Touch[0] : new[] { new Touch { phase = phase, position = finger.Value } };
                 PlayerLoop.RunFrame(FrameTime);
-                phase = phase == TouchPhase.Began ? TouchPhase.Stationary : phase;
             }
             Input.touches = new Touch[0];
         }
