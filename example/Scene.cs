@@ -169,7 +169,7 @@ namespace Example
             Input.touches = new Touch[0];
         }
 
-        // For each tracked marker, each object in view with its position, rotation and clip; the
+        // For each tracked marker, each object in view with its position, rotation and clips; the
         // sounds started and not stopped; each material's texture. Then the GUI controls drawn on
         // the last frame.
         private void Print(TextWriter output)
@@ -186,7 +186,7 @@ namespace Example
                     Animation animation = gameObject.animation;
                     string clip = animation == null || animation.clip == null
                         ? string.Empty
-                        : $" {animation.clip} {(animation.isPlaying ? "playing" : "stopped")} {animation.wrapMode}";
+                        : $" {(animation.isPlaying ? Playing(animation) + " playing" : animation.clip + " stopped")} {animation.wrapMode}";
                     output.WriteLine($"  {gameObject.name} at {Format(gameObject.transform.position)} turned {Format(gameObject.transform.localRotation.eulerAngles)}{clip}");
                 }
                 output.WriteLine("  sounds: " + string.Join(", ", scripts[n].audio.sounding.Select(sound => sound.name)));
@@ -200,6 +200,12 @@ namespace Example
             {
                 output.WriteLine($"gui {control} ({Format(position.x)}, {Format(position.y)}, {Format(position.width)}, {Format(position.height)}) {style.name}");
             }
+        }
+
+        // The clips that play, by name: one for each layer at most.
+        private static string Playing(Animation animation)
+        {
+            return string.Join(", ", animation.Cast<AnimationState>().Where(state => state.enabled).Select(state => state.name).OrderBy(name => name, StringComparer.Ordinal));
         }
 
         // Drawn: active, renderer enabled and inside the camera's view.

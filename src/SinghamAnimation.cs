@@ -197,6 +197,14 @@ public class SinghamAnimation : MonoBehaviour
 		car_logo.transform.position = new Vector3(50000f, 50000f, 50000f);
 		Ajay_maratha.transform.position = new Vector3(50000f, 50000f, 50000f);
 		Ajay_extra.transform.position = new Vector3(50000f, 50000f, 50000f);
+		// Door 1 keeps layer 0 and doors 2 to 4 get one each. Play stops the other clips on its
+		// layer, so a door's open and close clips stop each other but the four doors move at once.
+		Main_Car.gameObject.animation["DO2"].layer = 2;
+		Main_Car.gameObject.animation["DC2"].layer = 2;
+		Main_Car.gameObject.animation["DO3"].layer = 3;
+		Main_Car.gameObject.animation["DC3"].layer = 3;
+		Main_Car.gameObject.animation["DO4"].layer = 4;
+		Main_Car.gameObject.animation["DC4"].layer = 4;
 	}
 
 	/// <summary>
@@ -269,6 +277,7 @@ public class SinghamAnimation : MonoBehaviour
 			Ajay_Random.transform.localRotation = Quaternion.Euler(270f, 180f, 0f);
 			Ajay_GunShot.transform.localRotation = Quaternion.Euler(270f, 180f, 0f);
 			car_logo.transform.localRotation = Quaternion.Euler(270f, 180f, 0f);
+			Ajay_maratha.transform.localRotation = Quaternion.Euler(270f, 180f, 0f);
 			Ajay_extra.transform.localRotation = Quaternion.Euler(270f, 180f, 0f);
 			// Every pending timer is cancelled. Otherwise the intro or an idle clip could fire
 			// after the marker returns, out of sequence with the fresh intro.
@@ -283,6 +292,8 @@ public class SinghamAnimation : MonoBehaviour
 		if (play_randimBool)
 		{
 			play_randimBool = false;
+			// A stop left by an idle that a tap cut short would halt the new one early.
+			base.CancelInvoke("StopAnimation_Function");
 			// The integer overload excludes the upper bound, so the result is 1 to 5, one for each
 			// random_N_clip.
 			switch (UnityEngine.Random.Range(1, 6))
@@ -566,6 +577,7 @@ public class SinghamAnimation : MonoBehaviour
 						Ajay_GunShot.transform.position = new Vector3(50000f, 50000f, 50000f);
 						car_logo.transform.position = new Vector3(50000f, 50000f, 50000f);
 						Ajay_maratha.transform.position = new Vector3(50000f, 50000f, 50000f);
+						Ajay_extra.transform.position = new Vector3(50000f, 50000f, 50000f);
 					}
 					if (hitInfo.collider.gameObject.tag == "back" && !touch_disable)
 					{
@@ -627,6 +639,7 @@ public class SinghamAnimation : MonoBehaviour
 					{
 						base.CancelInvoke("Steady_Time");
 						base.Invoke("Steady_Time", 37f);
+						base.CancelInvoke("StopAnimation_Function");
 						base.Invoke("StopAnimation_Function", 27f);
 						Ajay_.SetActiveRecursively(false);
 						AjayG_.SetActiveRecursively(false);
@@ -922,10 +935,12 @@ public class SinghamAnimation : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Stops every clip on the idle model, which is needed because those clips are set to loop.
+	/// Stops every clip on the idle model and the logo, which is needed because those clips are set
+	/// to loop.
 	/// </summary>
 	private void StopAnimation_Function()
 	{
 		Ajay_Random.animation.Stop();
+		car_logo.animation.Stop();
 	}
 }

@@ -143,6 +143,14 @@ public class SinghamAnimation1 : MonoBehaviour {
         car_logo.transform.position = new Vector3(50000, 50000, 50000);
         Ajay_maratha.transform.position = new Vector3(50000, 50000, 50000);
         Ajay_extra.transform.position = new Vector3(50000,50000,50000);
+        // Door 1 keeps layer 0 and doors 2 to 4 get one each. Play stops the other clips on its
+        // layer, so a door's open and close clips stop each other but the four doors move at once.
+        Main_Car.gameObject.animation["DO2"].layer = 2;
+        Main_Car.gameObject.animation["DC2"].layer = 2;
+        Main_Car.gameObject.animation["DO3"].layer = 3;
+        Main_Car.gameObject.animation["DC3"].layer = 3;
+        Main_Car.gameObject.animation["DO4"].layer = 4;
+        Main_Car.gameObject.animation["DC4"].layer = 4;
 	}
 	
 	// Update is called once per frame
@@ -215,8 +223,8 @@ public class SinghamAnimation1 : MonoBehaviour {
             Ajay_maratha.transform.position = new Vector3(50000, 50000, 50000);
             Ajay_extra.transform.position = new Vector3(50000, 50000, 50000);
 
-            // Restores the facing that the turn buttons and the tyre spin changed. Ajay_maratha
-            // and Ajay_extra are not covered by this reset.
+            // Restores the facing that the turn buttons and the tyre spin changed. Ajay_extra,
+            // which the buttons do not turn, is not covered by this reset.
             Ajay_Entry.transform.localRotation = Quaternion.Euler(270,180, 0);
             Ajay_Satkali.transform.localRotation = Quaternion.Euler(270, 180, 0);
             Ajay_Kick.transform.localRotation = Quaternion.Euler(270, 180, 0);
@@ -225,6 +233,7 @@ public class SinghamAnimation1 : MonoBehaviour {
             Ajay_Random.transform.localRotation = Quaternion.Euler(270, 180, 0);
             Ajay_GunShot.transform.localRotation = Quaternion.Euler(270, 180, 0);
             car_logo.transform.localRotation = Quaternion.Euler(270, 180, 0);
+            Ajay_maratha.transform.localRotation = Quaternion.Euler(270, 180, 0);
 
             // Pending invokes are cancelled so the entry chain and the idle loop cannot fire after
             // tracking has been lost. Without this, clips could appear while the marker is gone.
@@ -240,6 +249,8 @@ public class SinghamAnimation1 : MonoBehaviour {
         if (play_randimBool == true)
         {
             play_randimBool = false;
+            // A stop left by an idle that a tap cut short would halt the new one early.
+            CancelInvoke("StopAnimation_Function");
             // The integer overload of Random.Range excludes its upper bound, so this yields 1 to 5
             // and covers every case below.
             int sur_number = Random.Range(1, 6);
@@ -284,8 +295,6 @@ public class SinghamAnimation1 : MonoBehaviour {
                     // 21/11.
                     CancelInvoke("Steady_Time");
                     Invoke("Steady_Time",25);
-                    // A StopAnimation_Function invoke that is already pending is not cancelled. A
-                    // tap during an idle can therefore still see Ajay_Random stopped later.
                     Invoke("StopAnimation_Function", 15);
                     break;
                 case 2:
@@ -579,7 +588,7 @@ public class SinghamAnimation1 : MonoBehaviour {
                                 Ajay_maratha.animation.Stop("Take 001");
 
                                 // This action plays no clip of its own, and it stops the current
-                                // sound. Ajay_extra is not parked here either.
+                                // sound.
                                 Ajay_Salute.transform.position = new Vector3(1195, 0, 0);
                                 Ajay_Salute.gameObject.animation.Play("Take 001");
                                 audio.Stop();
@@ -592,6 +601,7 @@ public class SinghamAnimation1 : MonoBehaviour {
                                 Ajay_GunShot.transform.position = new Vector3(50000, 50000, 50000);
                                 car_logo.transform.position = new Vector3(50000, 50000, 50000);
                                 Ajay_maratha.transform.position = new Vector3(50000, 50000, 50000);
+                                Ajay_extra.transform.position = new Vector3(50000, 50000, 50000);
                             }
                         #endregion
                         #region back
@@ -663,8 +673,7 @@ public class SinghamAnimation1 : MonoBehaviour {
                                 // The longest action. The looped logo clip is stopped after 27 s
                                 // by StopAnimation_Function, and the idle resumes 10 s later.
                                 Invoke("Steady_Time", 37);
-                                // StopAnimation_Function stops Ajay_Random, which this branch has
-                                // just parked, not car_logo.
+                                CancelInvoke("StopAnimation_Function");
                                 Invoke("StopAnimation_Function", 27);
                                 Ajay_.SetActiveRecursively(false);
                                 AjayG_.SetActiveRecursively(false);
@@ -948,11 +957,13 @@ public class SinghamAnimation1 : MonoBehaviour {
     }
 
     /// <summary>
-    /// Stops every clip on Ajay_Random, not only "Take 001", which freezes a looped idle in place.
+    /// Stops every clip on Ajay_Random and car_logo, not only "Take 001", which freezes a looped
+    /// idle or logo in place.
     /// </summary>
     void StopAnimation_Function()
     {
         Ajay_Random.animation.Stop();
+        car_logo.animation.Stop();
     }
     /// <summary>
     /// The turn buttons are drawn only after the entry chain completes.

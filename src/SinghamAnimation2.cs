@@ -176,6 +176,14 @@ public class SinghamAnimation2 : MonoBehaviour {
 		Ajay_maratha.transform.position = new Vector3(50000 , 50000 , 50000 ) ;
 
 		Ajay_extra.transform.position = new Vector3(50000 , 50000 , 50000 ) ;
+		// Door 1 keeps layer 0 and doors 2 to 4 get one each. Play stops the other clips on its
+		// layer, so a door's open and close clips stop each other but the four doors move at once.
+		Main_Car.gameObject.animation["DO2"].layer = 2;
+		Main_Car.gameObject.animation["DC2"].layer = 2;
+		Main_Car.gameObject.animation["DO3"].layer = 3;
+		Main_Car.gameObject.animation["DC3"].layer = 3;
+		Main_Car.gameObject.animation["DO4"].layer = 4;
+		Main_Car.gameObject.animation["DC4"].layer = 4;
 
 	}
 	
@@ -281,6 +289,7 @@ public class SinghamAnimation2 : MonoBehaviour {
 			Ajay_Random.transform.localRotation = Quaternion.Euler (270 , 180 , 0) ;
 			Ajay_GunShot.transform.localRotation = Quaternion.Euler (270 , 180 , 0) ;
 			car_logo.transform.localRotation = Quaternion.Euler (270 , 180 , 0) ;
+			Ajay_maratha.transform.localRotation = Quaternion.Euler (270 , 180 , 0) ;
 			Ajay_extra.transform.localRotation = Quaternion.Euler (270 , 180 , 0) ;
 
 			// Pending Invoke calls would still fire after the marker is lost and restart scenes or
@@ -302,6 +311,8 @@ public class SinghamAnimation2 : MonoBehaviour {
 		if (play_randimBool == true)
 		{
 			play_randimBool = false ;
+			// A stop left by an idle that a tap cut short would halt the new one early.
+			CancelInvoke ("StopAnimation_Function");
 
 
 			// Integer Random.Range leaves out the upper bound, so this picks 1 to 5 and matches
@@ -351,8 +362,6 @@ public class SinghamAnimation2 : MonoBehaviour {
 				// after StopAnimation_Function halts this looping one: 25 - 15 = 10. The same gap
 				// holds in all five cases.
 				CancelInvoke("Steady_Time");
-				// StopAnimation_Function is not cancelled before it is scheduled again. An earlier
-				// pending stop can still halt a newer scene early.
 				Invoke("Steady_Time" , 25.0f);
 				Invoke ("StopAnimation_Function", 15f) ;
 			
@@ -707,6 +716,7 @@ public class SinghamAnimation2 : MonoBehaviour {
 							Ajay_GunShot.transform.position = new Vector3 (50000 , 50000 , 50000) ;
 							car_logo.transform.position = new Vector3 (50000 , 50000 , 50000) ;
 							Ajay_maratha.transform.position = new Vector3 (50000 , 50000 , 50000) ;
+							Ajay_extra.transform.position = new Vector3 (50000 , 50000 , 50000) ;
 
 
 						} // if 1.3...
@@ -804,8 +814,9 @@ public class SinghamAnimation2 : MonoBehaviour {
 							Invoke ("Steady_Time", 37f);
 
 							// The logo scene loops (wrapMode Loop), so it needs this timed stop.
-							// StopAnimation_Function halts every clip on Ajay_Random, not on
+							// StopAnimation_Function halts every clip on Ajay_Random and on
 							// car_logo.
+							CancelInvoke ("StopAnimation_Function");
 							Invoke ("StopAnimation_Function", 27f) ;
 
 							Ajay_.SetActiveRecursively(false); 
@@ -1024,7 +1035,7 @@ public class SinghamAnimation2 : MonoBehaviour {
 							Ajay_maratha.animation.Stop("Take 001");
 
 							// Ajay_extra is not parked below, unlike the scene objects, and it
-							// stays at (2110, 0, 0) until tracking is lost.
+							// stays at (2110, 0, 0) until another scene parks it.
 							Ajay_extra.transform.position = new Vector3 (2110 , 0 , 0) ;
 							
 							
@@ -1238,8 +1249,10 @@ public class SinghamAnimation2 : MonoBehaviour {
 	void StopAnimation_Function()
 	
 	{
-		// Stops all clips on Ajay_Random without parking it, so the last idle pose stays visible.
+		// Stops all clips on Ajay_Random and car_logo without parking them, so the last pose stays
+		// visible.
 		Ajay_Random.animation.Stop();
+		car_logo.animation.Stop();
 
 	}// StopAnimation_Function...
 

@@ -147,6 +147,14 @@ public class SinghamAnimation3 : MonoBehaviour {
 		car_logo.transform.position= new Vector3(50000, 50000, 50000);
 		Ajay_maratha.transform.position= new Vector3(50000, 50000, 50000);
 		Ajay_extra.transform.position= new Vector3(50000, 50000, 50000);
+		// Door 1 keeps layer 0 and doors 2 to 4 get one each. Play stops the other clips on its
+		// layer, so a door's open and close clips stop each other but the four doors move at once.
+		Main_Car.gameObject.animation["DO2"].layer = 2;
+		Main_Car.gameObject.animation["DC2"].layer = 2;
+		Main_Car.gameObject.animation["DO3"].layer = 3;
+		Main_Car.gameObject.animation["DC3"].layer = 3;
+		Main_Car.gameObject.animation["DO4"].layer = 4;
+		Main_Car.gameObject.animation["DC4"].layer = 4;
 		
 		i = 0;
 		
@@ -229,6 +237,7 @@ public class SinghamAnimation3 : MonoBehaviour {
 			Ajay_Random.transform.localRotation = Quaternion.Euler (270, 180, 0);
 			Ajay_GunShot.transform.localRotation = Quaternion.Euler (270, 180, 0);
 			car_logo.transform.localRotation = Quaternion.Euler (270, 180, 0);
+			Ajay_maratha.transform.localRotation = Quaternion.Euler (270, 180, 0);
 			Ajay_extra.transform.localRotation = Quaternion.Euler (270, 180, 0);
 			// Pending timers are cancelled. Otherwise a chain started before the marker was lost
 			// could fire later and show clips with no marker in view.
@@ -248,6 +257,8 @@ public class SinghamAnimation3 : MonoBehaviour {
 		{
 			
 			play_randimBool = false;
+			// A stop left by an idle that a tap cut short would halt the new one early.
+			CancelInvoke("StopAnimation_Function");
 			// The integer overload excludes the upper bound, so index is 1 to 5 and every case
 			// below can be reached.
 			int index = Random.Range(1, 6);
@@ -626,6 +637,7 @@ public class SinghamAnimation3 : MonoBehaviour {
 							Ajay_GunShot.transform.position = new Vector3 (50000, 50000, 50000);
 							car_logo.transform.position= new Vector3(50000, 50000, 50000);
 							Ajay_maratha.transform.position= new Vector3(50000, 50000, 50000);
+							Ajay_extra.transform.position= new Vector3(50000, 50000, 50000);
 
 							
 							
@@ -716,8 +728,7 @@ public class SinghamAnimation3 : MonoBehaviour {
 							
 							CancelInvoke("Steady_Time");
 							Invoke("Steady_Time",37f);
-							// StopAnimation_Function stops only Ajay_Random, so this call does not
-							// stop the logo clip.
+							CancelInvoke("StopAnimation_Function");
 							Invoke("StopAnimation_Function",27f);
 							
 							Ajay_.SetActiveRecursively(false);
@@ -1096,11 +1107,12 @@ public class SinghamAnimation3 : MonoBehaviour {
 		
 	}
 	/// <summary>
-	/// Stops every clip on Ajay_Random, which releases the ClampForever hold.
+	/// Stops every clip on Ajay_Random and car_logo, which releases the ClampForever hold.
 	/// </summary>
 	void StopAnimation_Function()
 	{
 		Ajay_Random.animation.Stop();
+		car_logo.animation.Stop();
 		
 	}
 	

@@ -146,6 +146,14 @@ public class SinghamAnimation4 : MonoBehaviour
 		car_logo.transform.position = new Vector3 (50000, 50000, 50000);
 		Ajay_maratha.transform.position = new Vector3 (50000, 50000, 50000);
 		Ajay_extra.transform.position = new Vector3 (50000, 50000, 50000);
+		// Door 1 keeps layer 0 and doors 2 to 4 get one each. Play stops the other clips on its
+		// layer, so a door's open and close clips stop each other but the four doors move at once.
+		Main_Car.gameObject.animation["DO2"].layer = 2;
+		Main_Car.gameObject.animation["DC2"].layer = 2;
+		Main_Car.gameObject.animation["DO3"].layer = 3;
+		Main_Car.gameObject.animation["DC3"].layer = 3;
+		Main_Car.gameObject.animation["DO4"].layer = 4;
+		Main_Car.gameObject.animation["DC4"].layer = 4;
 	}
 	//***************************************************************
 	//***************************************************************
@@ -217,6 +225,7 @@ public class SinghamAnimation4 : MonoBehaviour
 			Ajay_Random.transform.localRotation = Quaternion.Euler(270,180,0);
 			Ajay_GunShot.transform.localRotation = Quaternion.Euler(270,180,0);
 			car_logo.transform.localRotation = Quaternion.Euler(270,180,0);
+			Ajay_maratha.transform.localRotation = Quaternion.Euler(270,180,0);
 			Ajay_extra.transform.localRotation = Quaternion.Euler(270,180,0);
 				//***************************************************************
 			CancelInvoke ("Entry_Function");
@@ -229,6 +238,8 @@ public class SinghamAnimation4 : MonoBehaviour
 		//*********************************************************
 		if (play_randimBool == true) {
 			play_randimBool = false;
+			// A stop left by an idle that a tap cut short would halt the new one early.
+			CancelInvoke ("StopAnimation_Function");
 			// The integer overload excludes the upper bound, so the result is 1..5, one case per
 			// random clip.
 			int number = Random.Range(1,6);
@@ -516,6 +527,7 @@ public class SinghamAnimation4 : MonoBehaviour
 					Ajay_GunShot.transform.position = new Vector3 (50000, 50000, 50000);
 					car_logo.transform.position = new Vector3 (50000, 50000, 50000);
 					Ajay_maratha.transform.position = new Vector3 (50000, 50000, 50000);
+					Ajay_extra.transform.position = new Vector3 (50000, 50000, 50000);
 					}
 					if (hit.collider.gameObject.tag == "back" && touch_disable == false)
 					{
@@ -583,6 +595,7 @@ public class SinghamAnimation4 : MonoBehaviour
 					{
 						CancelInvoke("Steady_Time");
 						Invoke("Steady_Time",37.0f);
+						CancelInvoke ("StopAnimation_Function");
 						Invoke("StopAnimation_Function",27.0f);
 						Ajay_.SetActiveRecursively (false);
 						AjayG_.SetActiveRecursively (false);
@@ -881,6 +894,7 @@ public class SinghamAnimation4 : MonoBehaviour
 	void StopAnimation_Function()
 	{
 		Ajay_Random.animation.Stop ();
+		car_logo.animation.Stop ();
 	}
 	//***************************************************************
 }

@@ -143,6 +143,14 @@ public class SinghamAnimation5 : MonoBehaviour
 		car_logo.transform.position = new Vector3 (50000, 50000, 50000);
 		Ajay_maratha.transform.position = new Vector3 (50000, 50000, 50000);
 		Ajay_extra.transform.position = new Vector3 (50000, 50000, 50000);
+		// Door 1 keeps layer 0 and doors 2 to 4 get one each. Play stops the other clips on its
+		// layer, so a door's open and close clips stop each other but the four doors move at once.
+		Main_Car.gameObject.animation["DO2"].layer = 2;
+		Main_Car.gameObject.animation["DC2"].layer = 2;
+		Main_Car.gameObject.animation["DO3"].layer = 3;
+		Main_Car.gameObject.animation["DC3"].layer = 3;
+		Main_Car.gameObject.animation["DO4"].layer = 4;
+		Main_Car.gameObject.animation["DC4"].layer = 4;
 	
 			
 			
@@ -215,6 +223,7 @@ public class SinghamAnimation5 : MonoBehaviour
 			Ajay_Random.transform.localRotation = Quaternion.Euler (270, 180, 0);
 			Ajay_GunShot.transform.localRotation = Quaternion.Euler (270, 180, 0);
 			car_logo.transform.localRotation = Quaternion.Euler (270, 180, 0);
+			Ajay_maratha.transform.localRotation = Quaternion.Euler (270, 180, 0);
 			Ajay_extra.transform.localRotation = Quaternion.Euler (270, 180, 0);
 			// Every pending timer of the intro chain and the random loop has to be cancelled.
 			// Otherwise a callback scheduled before tracking was lost could fire later, show a
@@ -229,6 +238,8 @@ public class SinghamAnimation5 : MonoBehaviour
 		// Steady_Time call.
 		if (play_randimBool) {
 			play_randimBool = false;
+			// A stop left by an idle that a tap cut short would halt the new one early.
+			CancelInvoke ("StopAnimation_Function");
 			// The int overload of Random.Range excludes the upper bound, so this yields 1 to 5,
 			// one value per random clip.
 			int random = Random.Range (1, 6);
@@ -531,6 +542,7 @@ public class SinghamAnimation5 : MonoBehaviour
 								Ajay_GunShot.transform.position = new Vector3 (50000, 50000, 50000);
 								car_logo.transform.position = new Vector3 (50000, 50000, 50000);
 								Ajay_maratha.transform.position = new Vector3 (50000, 50000, 50000);
+								Ajay_extra.transform.position = new Vector3 (50000, 50000, 50000);
 							
 								
 							}
@@ -593,10 +605,8 @@ public class SinghamAnimation5 : MonoBehaviour
 							// after 27 s, with the random loop resuming 10 s later at 37 s.
 							if ((hitray1.collider.gameObject.tag == "logo") && (!touch_disable)) {
 								CancelInvoke ("Steady_Time");
-								// A StopAnimation_Function scheduled earlier by a random clip is
-								// not cancelled here. It stops only Ajay_Random, so it does not
-								// cut the logo short.
 								Invoke ("Steady_Time", 37.0f);
+								CancelInvoke ("StopAnimation_Function");
 								Invoke ("StopAnimation_Function", 27.0f);
 								Ajay_.SetActiveRecursively (false);
 								AjayG_.SetActiveRecursively (false);
@@ -890,12 +900,13 @@ public class SinghamAnimation5 : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Stops every clip on the random-clip object, so the looping random clip ends while the model
-	/// stays in place until the next pick or touch moves it.
+	/// Stops every clip on the random-clip object and the logo, so the looping clip ends while the
+	/// model stays in place until the next pick or touch moves it.
 	/// </summary>
 	void StopAnimation_Function ()
 	{
 		Ajay_Random.animation.Stop ();
+		car_logo.animation.Stop ();
 	}
 	
 	

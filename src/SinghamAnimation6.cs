@@ -148,6 +148,14 @@ public class SinghamAnimation6 : MonoBehaviour {
 		car_logo.transform.position = new Vector3(50000, 50000, 50000);
 		Ajay_maratha.transform.position = new Vector3(50000, 50000, 50000);
 		Ajay_extra.transform.position = new Vector3(50000, 50000, 50000);
+		// Door 1 keeps layer 0 and doors 2 to 4 get one each. Play stops the other clips on its
+		// layer, so a door's open and close clips stop each other but the four doors move at once.
+		Main_Car.gameObject.animation["DO2"].layer = 2;
+		Main_Car.gameObject.animation["DC2"].layer = 2;
+		Main_Car.gameObject.animation["DO3"].layer = 3;
+		Main_Car.gameObject.animation["DC3"].layer = 3;
+		Main_Car.gameObject.animation["DO4"].layer = 4;
+		Main_Car.gameObject.animation["DC4"].layer = 4;
 		
 		
 		
@@ -242,6 +250,7 @@ public class SinghamAnimation6 : MonoBehaviour {
 			Ajay_Random.transform.localRotation = Quaternion.Euler(270f, 180f, 0);
 			Ajay_GunShot.transform.localRotation = Quaternion.Euler(270f, 180f, 0);
 			car_logo.transform.localRotation = Quaternion.Euler(270f, 180f, 0);
+			Ajay_maratha.transform.localRotation = Quaternion.Euler(270f, 180f, 0);
 			Ajay_extra.transform.localRotation = Quaternion.Euler(270f, 180f, 0);
 			
 			
@@ -265,6 +274,8 @@ public class SinghamAnimation6 : MonoBehaviour {
 		if(play_randimBool == true)
 		{
 			play_randimBool = false;
+			// A stop left by an idle that a tap cut short would halt the new one early.
+			CancelInvoke("StopAnimation_Function");
 			
 			// The integer overload excludes the upper bound, so day is 1 to 5, one value per case
 			// below.
@@ -679,6 +690,7 @@ public class SinghamAnimation6 : MonoBehaviour {
 							Ajay_GunShot.transform.position = new Vector3(50000, 50000, 50000);
 							car_logo.transform.position = new Vector3(50000, 50000, 50000);							
 							Ajay_maratha.transform.position = new Vector3(50000, 50000, 50000);
+							Ajay_extra.transform.position = new Vector3(50000, 50000, 50000);
 						}
 						
 						
@@ -761,8 +773,8 @@ public class SinghamAnimation6 : MonoBehaviour {
 						
 						
 						// The logo clip is the longest. It gets the same 10 s gap as idle clips
-						// between StopAnimation_Function, which stops Ajay_Random, and the next
-						// idle pick.
+						// between StopAnimation_Function, which stops Ajay_Random and car_logo,
+						// and the next idle pick.
 						if(hit.collider.gameObject.tag == "logo" && !touch_disable)
 						{
 							
@@ -770,6 +782,7 @@ public class SinghamAnimation6 : MonoBehaviour {
 							CancelInvoke("Steady_Time");
 							Invoke ("Steady_Time", 37);
 							
+							CancelInvoke("StopAnimation_Function");
 							Invoke ("StopAnimation_Function", 27);
 							
 							
@@ -1142,11 +1155,12 @@ public class SinghamAnimation6 : MonoBehaviour {
 	
 	
 	/// <summary>
-	/// Stops every clip on Ajay_Random, not only "Take 001". The object stays at the stage
-	/// position.
+	/// Stops every clip on Ajay_Random and car_logo, not only "Take 001". The objects stay at the
+	/// stage position.
 	/// </summary>
 	void StopAnimation_Function()
 	{
 		Ajay_Random.animation.Stop();
+		car_logo.animation.Stop();
 	}
 }

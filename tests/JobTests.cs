@@ -20,7 +20,7 @@ namespace Tests
             Play play = new Play(marker);
             play.Until(1);
             Assert.Equal("IntroMusic_clip", play.Sounds());
-            Assert.Equal("DC4 playing", play.Clip("Main_Car"));
+            Assert.Equal(Play.Doors(), play.Clip("Main_Car"));
             Assert.Equal(new[] { "Ajay_", "AjayG_", "Main_Car", "Seprator" }, play.ShownNames());
             play.Until(120);
             Assert.Null(play.At("Ajay_Entry"));
@@ -66,22 +66,33 @@ namespace Tests
                 Assert.Equal("Take 001 playing", play.Clip("Ajay_Random"));
             }
             Assert.Equal(IdleStopsAfter.Count, heard.Count);
+            // The logo's stop is due 27 s after its tap; a head tap 15 s in brings the idle at 26 s,
+            // and the stop left pending must not halt it.
+            int logo = play.Frame + 1;
+            play.Tap("logo");
+            play.Until(logo + 450);
+            play.Tap("head");
+            play.Until(logo + 30 * 28);
+            Assert.Equal("Take 001 playing", play.Clip("Ajay_Random"));
         }
 
         [Theory, MemberData(nameof(Play.Markers), MemberType = typeof(Play))]
         public void BodyTapsShowTheirClipWithItsSound(int marker)
         {
             Play play = Play.AfterIntro(marker);
+            // A spin leaves Ajay_extra shown until the next tap, here the salute, parks it.
+            play.Tap("tyre");
+            play.Frames(13);
             // The salute has no sound of its own: its tap only stops the one playing.
             (string tag, string model, string sound)[] taps =
             {
-                ("head", "Ajay_Satkali", "Satkli_clip"), ("leg", "Ajay_Kick", "jump_shoot"), ("Rhand", "Ajay_Salute", ""),
+                ("Rhand", "Ajay_Salute", ""), ("head", "Ajay_Satkali", "Satkli_clip"), ("leg", "Ajay_Kick", "jump_shoot"),
                 ("back", "Ajay_UltiGinti", "UltiGinti_clip"), ("Rgun", "Ajay_GunShot", "Gun_shoot"), ("pet", "Ajay_maratha", "maratha_sound"),
             };
             foreach ((string tag, string model, string sound) in taps)
             {
                 play.Tap(tag);
-                Assert.Equal(new[] { model }, play.ShownNames().Intersect(taps.Select(other => other.model).Append("Ajay_Random")));
+                Assert.Equal(new[] { model }, play.ShownNames().Intersect(taps.Select(other => other.model).Append("Ajay_Random").Append("Ajay_extra")));
                 Assert.Equal(play.Point, play.At(model));
                 Assert.Equal("Take 001 playing", play.Clip(model));
                 Assert.Equal(sound, play.Sounds());
@@ -103,13 +114,18 @@ namespace Tests
         public void DoorTapsOpenThenCloseEachDoor(int marker)
         {
             Play play = Play.AfterIntro(marker);
-            foreach ((string tag, int door) in new[] { ("LD_open", 1), ("RD_open", 2), ("RDB_open", 3), ("LDB_open", 4) })
+            // Each door keeps its clip while the others open, then each closes in turn.
+            (string tag, int door)[] doors = { ("LD_open", 1), ("RD_open", 2), ("RDB_open", 3), ("LDB_open", 4) };
+            for (int opened = 1; opened <= doors.Length; opened++)
             {
-                play.Tap(tag);
-                Assert.Equal($"DO{door} playing", play.Clip("Main_Car"));
+                play.Tap(doors[opened - 1].tag);
+                Assert.Equal(Play.Doors(doors.Take(opened).Select(door => door.door).ToArray()), play.Clip("Main_Car"));
                 Assert.Equal("DoorOpen_sound", play.Sounds());
-                play.Tap(tag);
-                Assert.Equal($"DC{door} playing", play.Clip("Main_Car"));
+            }
+            for (int closed = 1; closed <= doors.Length; closed++)
+            {
+                play.Tap(doors[closed - 1].tag);
+                Assert.Equal(Play.Doors(doors.Skip(closed).Select(door => door.door).ToArray()), play.Clip("Main_Car"));
             }
         }
 
@@ -170,11 +186,12 @@ namespace Tests
             play.Found();
             play.Frames(1);
             Assert.Equal(new[] { "Ajay_", "AjayG_", "Main_Car", "Seprator" }, play.ShownNames());
+            Assert.Equal(Play.Doors(), play.Clip("Main_Car"));
             Assert.Equal("IntroMusic_clip", play.Sounds());
             Assert.Empty(play.Gui());
             play.Until(301);
             play.Tap("LD_open");
-            Assert.Equal("DO1 playing", play.Clip("Main_Car"));
+            Assert.Equal(Play.Doors(1), play.Clip("Main_Car"));
             play.Tap("head");
             Assert.Equal(play.Point, play.At("Ajay_Satkali"));
         }

@@ -130,10 +130,16 @@ namespace Tests
             return Model(name).Groups["turned"].Value;
         }
 
-        // The clip last played and whether it still plays, or empty when none was.
+        // The clips that play, else the one last played and stopped, or empty when none was.
         public string Clip(string name)
         {
             return Model(name).Groups["clip"].Value;
+        }
+
+        // The car's door clips as the screen shows them: DO for the open doors, DC for the others.
+        public static string Doors(params int[] open)
+        {
+            return string.Join(", ", Enumerable.Range(1, 4).Select(door => (open.Contains(door) ? "DO" : "DC") + door).OrderBy(clip => clip, StringComparer.Ordinal)) + " playing";
         }
 
         public string Sounds()

@@ -26,7 +26,7 @@ namespace Tests
             play.Tap("tyre");
             play.Frames(10);
             play.Tap("LD_open");
-            Assert.Equal("DO1 playing", play.Clip("Main_Car"));
+            Assert.Equal(Play.Doors(1), play.Clip("Main_Car"));
             play.Tap("head");
             Assert.Null(play.At("Ajay_Satkali"));
             play.Tap("head");

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine (see GameObject.cs). This file: the components and assets that
 // the scripts drive, each keeping the state that it would show on screen.
+using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -12,33 +13,71 @@ namespace UnityEngine
         ClampForever
     }
 
-    public sealed class Animation : Behaviour
+    public sealed class Animation : Behaviour, IEnumerable
     {
-        // The name of the clip last played, and whether it still plays; clips have no length here.
+        private readonly List<AnimationState> states = new List<AnimationState>();
+
+        // The name of the clip last played; clips have no length here, so one plays until stopped.
         public string clip { get; private set; }
 
-        public bool isPlaying { get; private set; }
+        public bool isPlaying => states.Exists(state => state.enabled);
 
         public WrapMode wrapMode { get; set; }
 
+        // The state of a clip, made on first use: the placeholders list no clips of their own.
+        public AnimationState this[string name]
+        {
+            get
+            {
+                AnimationState state = states.Find(known => known.name == name);
+                if (state == null)
+                {
+                    state = new AnimationState { name = name };
+                    states.Add(state);
+                }
+                return state;
+            }
+        }
+
+        // Stops the other clips on the clip's layer, as Unity's default PlayMode.StopSameLayer does.
         public void Play(string animation)
         {
+            AnimationState played = this[animation];
+            foreach (AnimationState state in states)
+            {
+                if (state.layer == played.layer)
+                {
+                    state.enabled = false;
+                }
+            }
+            played.enabled = true;
             clip = animation;
-            isPlaying = true;
         }
 
         public void Stop(string name)
         {
-            if (name == clip)
-            {
-                isPlaying = false;
-            }
+            this[name].enabled = false;
         }
 
         public void Stop()
         {
-            isPlaying = false;
+            states.ForEach(state => state.enabled = false);
         }
+
+        public IEnumerator GetEnumerator()
+        {
+            return states.GetEnumerator();
+        }
+    }
+
+    public sealed class AnimationState
+    {
+        public string name { get; internal set; }
+
+        public int layer { get; set; }
+
+        // Whether the clip plays.
+        public bool enabled { get; internal set; }
     }
 
     public sealed class AudioSource : Behaviour
