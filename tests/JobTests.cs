@@ -178,6 +178,7 @@ namespace Tests
         public void LostResetsEverythingAndANewFindStartsAfresh(int marker)
         {
             Play play = Play.AfterIntro(marker);
+            play.Hold(446, 91, 30);
             play.Tap("LD_open");
             play.Tap("tyre");
             play.Lost();
@@ -194,6 +195,7 @@ namespace Tests
             Assert.Equal(Play.Doors(1), play.Clip("Main_Car"));
             play.Tap("head");
             Assert.Equal(play.Point, play.At("Ajay_Satkali"));
+            Assert.Equal("(270, 180, 0)", play.Turned("Ajay_Satkali"));
         }
 
         [Theory, MemberData(nameof(Play.Markers), MemberType = typeof(Play))]
