@@ -253,8 +253,8 @@ public class SinghamAnimation1 : MonoBehaviour {
             CancelInvoke("StopAnimation_Function");
             // The integer overload of Random.Range excludes its upper bound, so this yields 1 to 5
             // and covers every case below.
-            int sur_number = Random.Range(1, 6);
-            switch (sur_number)
+            int number = Random.Range(1, 6);
+            switch (number)
             {
                 case 1:
                     print("Robin_1");

@@ -317,9 +317,9 @@ public class SinghamAnimation2 : MonoBehaviour {
 
 			// Integer Random.Range leaves out the upper bound, so this picks 1 to 5 and matches
 			// the five cases.
-			int zittu = Random.Range( 1,6);
+			int number = Random.Range( 1,6);
 
-			switch (zittu) {
+			switch (number) {
 
 			case 1 : // random_1
 				print ("Random_1");

@@ -500,9 +500,9 @@ public class SinghamAnimation3 : MonoBehaviour {
 			// Only the first touch counts, and only as it begins. Held or moving fingers do
 			// nothing more.
 			if (Input.touchCount > 0) {
-				Touch tt = Input.touches [0];
+				Touch touch = Input.touches [0];
 				
-				switch (tt.phase) {
+				switch (touch.phase) {
 				case TouchPhase.Began:
 				{
 					Ray ray = Camera.main.ScreenPointToRay (Input.GetTouch (0).position);

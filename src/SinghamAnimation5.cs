@@ -443,17 +443,17 @@ public class SinghamAnimation5 : MonoBehaviour
 		// Only the first touch, and only on the frame it begins, is tested.
 		if ((DefaultTrackableEventHandler5.Singham_bool_5) && (check_5)) {
 			if (Input.touchCount > 0) {
-				Touch touch1 = Input.touches [0];
-				switch (touch1.phase) {
+				Touch touch = Input.touches [0];
+				switch (touch.phase) {
 				case TouchPhase.Began:				
 					{
 								
 										
 								
-						Ray ray1 = Camera.main.ScreenPointToRay (Input.GetTouch (0).position);
-						RaycastHit hitray1 = new RaycastHit ();
-						if (Physics.Raycast (ray1, out hitray1)) {
-							if ((hitray1.collider.gameObject.tag == "head") && (!touch_disable)) {
+						Ray ray = Camera.main.ScreenPointToRay (Input.GetTouch (0).position);
+						RaycastHit hit = new RaycastHit ();
+						if (Physics.Raycast (ray, out hit)) {
+							if ((hit.collider.gameObject.tag == "head") && (!touch_disable)) {
 								// Every clip touch follows the same pattern. It cancels the
 								// pending Steady_Time and re-arms it for about the length of the
 								// clip, so the random loop resumes after the touched clip. It
@@ -490,7 +490,7 @@ public class SinghamAnimation5 : MonoBehaviour
 								
 							}
 
-							if ((hitray1.collider.gameObject.tag == "leg") && (!touch_disable)) {
+							if ((hit.collider.gameObject.tag == "leg") && (!touch_disable)) {
 								CancelInvoke ("Steady_Time");
 								Invoke ("Steady_Time", 12.0f);
 								Ajay_.SetActiveRecursively (false);
@@ -517,7 +517,7 @@ public class SinghamAnimation5 : MonoBehaviour
 								Ajay_extra.transform.position = new Vector3 (50000, 50000, 50000);
 								
 							}
-							if ((hitray1.collider.gameObject.tag == "Rhand") && (!touch_disable)) {
+							if ((hit.collider.gameObject.tag == "Rhand") && (!touch_disable)) {
 								CancelInvoke ("Steady_Time");
 								Invoke ("Steady_Time", 12.0f);
 								Ajay_.SetActiveRecursively (false);
@@ -546,7 +546,7 @@ public class SinghamAnimation5 : MonoBehaviour
 							
 								
 							}
-							if ((hitray1.collider.gameObject.tag == "back") && (!touch_disable)) {
+							if ((hit.collider.gameObject.tag == "back") && (!touch_disable)) {
 								
 								CancelInvoke ("Steady_Time");
 								Invoke ("Steady_Time", 13.0f);
@@ -574,7 +574,7 @@ public class SinghamAnimation5 : MonoBehaviour
 								Ajay_extra.transform.position = new Vector3 (50000, 50000, 50000);
 								
 							}
-							if ((hitray1.collider.gameObject.tag == "Rgun") && (!touch_disable)) {
+							if ((hit.collider.gameObject.tag == "Rgun") && (!touch_disable)) {
 								CancelInvoke ("Steady_Time");
 								Invoke ("Steady_Time", 13.0f);
 								Ajay_.SetActiveRecursively (false);
@@ -603,7 +603,7 @@ public class SinghamAnimation5 : MonoBehaviour
 							}
 							// Unlike the other touches, the logo loops and schedules its own stop
 							// after 27 s, with the random loop resuming 10 s later at 37 s.
-							if ((hitray1.collider.gameObject.tag == "logo") && (!touch_disable)) {
+							if ((hit.collider.gameObject.tag == "logo") && (!touch_disable)) {
 								CancelInvoke ("Steady_Time");
 								Invoke ("Steady_Time", 37.0f);
 								CancelInvoke ("StopAnimation_Function");
@@ -635,7 +635,7 @@ public class SinghamAnimation5 : MonoBehaviour
 								
 			
 							}
-							if ((hitray1.collider.gameObject.tag == "pet") && (!touch_disable)) {
+							if ((hit.collider.gameObject.tag == "pet") && (!touch_disable)) {
 								CancelInvoke ("Steady_Time");
 								Invoke ("Steady_Time", 13.0f);
 								Ajay_.SetActiveRecursively (false);
@@ -665,7 +665,7 @@ public class SinghamAnimation5 : MonoBehaviour
 							// The door toggles ignore touch_disable, so doors can still be opened
 							// or closed during the tyre spin. The flag records whether the open or
 							// the close clip was played last.
-							if (hitray1.collider.gameObject.tag == "LD_open") {
+							if (hit.collider.gameObject.tag == "LD_open") {
 								if (!gate_open_L) {
 									audio.Stop ();
 									audio.PlayOneShot (DoorOpen_sound);
@@ -682,7 +682,7 @@ public class SinghamAnimation5 : MonoBehaviour
 									Main_Car.gameObject.animation.Play ("DC1");
 								}							
 							}
-							if (hitray1.collider.gameObject.tag == "LDB_open") {
+							if (hit.collider.gameObject.tag == "LDB_open") {
 								if (!gate_open_LB) {
 									audio.Stop ();
 									audio.PlayOneShot (DoorOpen_sound);
@@ -695,7 +695,7 @@ public class SinghamAnimation5 : MonoBehaviour
 									Main_Car.gameObject.animation.Play ("DC4");
 								}							
 							}
-							if (hitray1.collider.gameObject.tag == "RD_open") {
+							if (hit.collider.gameObject.tag == "RD_open") {
 								if (!gate_open_R) {
 									audio.Stop ();
 									audio.PlayOneShot (DoorOpen_sound);
@@ -708,7 +708,7 @@ public class SinghamAnimation5 : MonoBehaviour
 									Main_Car.gameObject.animation.Play ("DC2");
 								}							
 							}
-							if (hitray1.collider.gameObject.tag == "RDB_open") {
+							if (hit.collider.gameObject.tag == "RDB_open") {
 								if (!gate_open_RB) {
 									audio.Stop ();
 									audio.PlayOneShot (DoorOpen_sound);
@@ -724,7 +724,7 @@ public class SinghamAnimation5 : MonoBehaviour
 							// The tyre touch stops the random loop without re-arming it. It is
 							// re-armed only when the spin finishes in Update. If tracking is lost
 							// mid-spin, the reset clears car_rotation and touch_disable.
-							if ((hitray1.collider.gameObject.tag == "tyre") && (!touch_disable)) {
+							if ((hit.collider.gameObject.tag == "tyre") && (!touch_disable)) {
 										
 								// Resets the orientation before a new spin so that each spin
 								// always covers a full 360 degrees from the same base pose.
@@ -763,7 +763,7 @@ public class SinghamAnimation5 : MonoBehaviour
 							// increment gives 5, which is reset to 1. Material.mainTexture changes
 							// the shared material assets, so every renderer that uses these
 							// materials changes with them.
-							if ((hitray1.collider.gameObject.tag == "color") && (!touch_disable)) {
+							if ((hit.collider.gameObject.tag == "color") && (!touch_disable)) {
 								i = i + 1;										
 								if (i >= 5) {
 									i = 1;

@@ -277,11 +277,11 @@ public class SinghamAnimation6 : MonoBehaviour {
 			// A stop left by an idle that a tap cut short would halt the new one early.
 			CancelInvoke("StopAnimation_Function");
 			
-			// The integer overload excludes the upper bound, so day is 1 to 5, one value per case
+			// The integer overload excludes the upper bound, so number is 1 to 5, one value per case
 			// below.
-			int day=Random.Range(1,6);
+			int number=Random.Range(1,6);
 			
-			switch(day)
+			switch(number)
 			{
 				
 			case 1:
@@ -568,8 +568,8 @@ public class SinghamAnimation6 : MonoBehaviour {
 	        if (Input.touchCount > 0)
 			{
 	 
-		        Touch Touch1 = Input.touches[0];
-		        switch (Touch1.phase)
+		        Touch touch = Input.touches[0];
+		        switch (touch.phase)
 				{
 				case TouchPhase.Began:
 			
