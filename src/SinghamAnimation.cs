@@ -165,16 +165,12 @@ public class SinghamAnimation : MonoBehaviour
 
 	private float rotation = 10f;
 
-	public SinghamAnimation()
-	{
-	}
-
 	private void Start()
 	{
 		// Scale factors against a 320x480 layout; OnGUI multiplies every rect by these. On a
 		// 640x960 screen both are 2, so a 50-wide button becomes 100 pixels.
-		screen_w = (float)Screen.width / 320f;
-		screen_h = (float)Screen.height / 480f;
+		screen_w = Screen.width / 320f;
+		screen_h = Screen.height / 480f;
 		gate_open_L = false;
 		gate_open_LB = false;
 		gate_open_R = false;
